@@ -9,6 +9,28 @@ namespace ClientProgrammingSoftwave
 {
     public partial class MainForm : Form
     {
+        // 机器类型，目前只有一款机器
+        public static string[] DEVICE_TYPE = { "RT-100" };
+        // 设备频段，顺序与deviceInfoChange的频段一致
+        public static string[] FREQ_RANGE = { "136-174MHz", "220-250MHz", "350-390MHz", "400-480MHz", "450-520MHz" };
+        public static int ZONE_SIZE_MAX = 16;
+        public static int ZONE_SIZE;
+        public static int PROGRESS_MAX;
+        public static int FREQ_MIN;
+        public static int FREQ_MAX;
+        public static bool PublicConfig_ToolStripMenu_Visable;
+        public static bool PublicConfig_ToolStripButton_Visable;
+        public static bool PF1_Enable;
+
+        private DataTable dtDeviceInfo = new DataTable();                          // 设备信息
+        private DataTable dtBaseConfigInfo = new DataTable();                      // 基本信息
+        private List<DataTable> listScanListMember = new List<DataTable>();        // 扫描组成员表
+
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// 根据机器类型，判断当前是写机还是读机。目前只有一款机器，一个软件，只有写机。
         /// 根据频段选择不同的最大频率，以及改变状态栏加载的进度条长度。
