@@ -851,6 +851,7 @@ namespace ClientProgrammingSoftwave
             this.Controls.Add(this.groupBox_DeviceInfo);
             this.Name = "MainForm";
             this.Text = "客户端编程软件";
+            this.Load += new System.EventHandler(this.MainForm_Load);
             this.groupBox_DeviceInfo.ResumeLayout(false);
             this.groupBox_DeviceInfo.PerformLayout();
             this.groupBox_BaseConfigInfo.ResumeLayout(false);

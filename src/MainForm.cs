@@ -31,6 +31,28 @@ namespace ClientProgrammingSoftwave
             InitializeComponent();
         }
 
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            // 设备信息，频段默认400-480MHz
+            dataTableDeviceInfoAdd();
+            dtDeviceInfoInit();
+            dtDeviceInfo.Rows[0]["DeviceType"] = DEVICE_TYPE[0];
+            dtDeviceInfo.Rows[0]["FreqRangeIndex"] = 3;
+            deviceInfoChange(DEVICE_TYPE[0], 3);
+            getDeviceInfo();
+
+            // 基本信息
+            dataTableBaseConfigInfoAdd();
+            dtBaseConfigInfoInit();
+            getBaseconfigInfo();
+
+            // 每个扫描列表一个成员表
+            for (int i = 0; i < comboBox_ScanListSelect.Items.Count; i++)
+            {
+                listScanListMemberDataTableAdd();
+            }
+        }
+
         /// <summary>
         /// 根据机器类型，判断当前是写机还是读机。目前只有一款机器，一个软件，只有写机。
         /// 根据频段选择不同的最大频率，以及改变状态栏加载的进度条长度。
