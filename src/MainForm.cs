@@ -155,7 +155,7 @@ namespace ClientProgrammingSoftwave
             // the same column names a second time makes the DataTable throw a duplicate-name
             // exception.
             DataColumnCollection dataColumns = dtDeviceInfo.Columns; //获取单个表的列集合     
-            DataRow driver;
+            DataRow row;
 
             dataColumns.AddRange(new DataColumn[] {
                 new DataColumn("DeviceType", typeof(string)),       //设备类型
@@ -169,8 +169,8 @@ namespace ClientProgrammingSoftwave
 
             // The table always holds exactly one row, and every other method reads and writes it
             // as Rows[0]. Its fields stay DBNull until they are filled in.
-            driver = dtDeviceInfo.NewRow();
-            dtDeviceInfo.Rows.Add(driver); //将初始化后的对象加入行
+            row = dtDeviceInfo.NewRow();
+            dtDeviceInfo.Rows.Add(row); //将初始化后的对象加入行
         }
         /// <summary>
         /// This fills only the version, date and password fields. DeviceType and FreqRangeIndex are
@@ -217,7 +217,7 @@ namespace ClientProgrammingSoftwave
             // Like the device table, the columns are added straight onto dtBaseConfigInfo, so this
             // must run only once per table.
             DataColumnCollection dataColumns = dtBaseConfigInfo.Columns; //获取单个表的列集合     
-            DataRow driver;
+            DataRow row;
 
             // Most int columns hold the selected index of the combo box with the same name in
             // getBaseconfigInfo, not the physical value itself.
@@ -260,8 +260,8 @@ namespace ClientProgrammingSoftwave
             }); //row's member set
 
             // This creates the single row that every reader accesses as Rows[0].
-            driver = dtBaseConfigInfo.NewRow();
-            dtBaseConfigInfo.Rows.Add(driver); //将初始化后的对象加入行
+            row = dtBaseConfigInfo.NewRow();
+            dtBaseConfigInfo.Rows.Add(row); //将初始化后的对象加入行
         }
         /// <summary>
         /// Most of these defaults are combo box indexes, so they must stay below the number of
