@@ -73,7 +73,7 @@ namespace ClientProgrammingSoftwave.Tests
             Assert.True(MainForm.deviceInfoChange(MainForm.DEVICE_TYPE[0], 0));
             Assert.Equal(136, MainForm.FREQ_MIN);
             Assert.Equal(174, MainForm.FREQ_MAX);
-            Assert.Equal(MainForm.ZONE_SIZE_MAX, MainForm.ZONE_SIZE);
+            Assert.Equal(16, MainForm.ZONE_SIZE);
             Assert.Equal(120, MainForm.PROGRESS_MAX);
 
             // 未知机器类型：返回false，限值照设
@@ -83,7 +83,7 @@ namespace ClientProgrammingSoftwave.Tests
                 MainForm.PROGRESS_MAX = 0;
                 Assert.False(MainForm.deviceInfoChange(deviceType, 0));
                 Assert.Equal(136, MainForm.FREQ_MIN);
-                Assert.Equal(MainForm.ZONE_SIZE_MAX, MainForm.ZONE_SIZE);
+                Assert.Equal(16, MainForm.ZONE_SIZE);
                 Assert.Equal(120, MainForm.PROGRESS_MAX);
             }
 
